@@ -21,17 +21,12 @@ namespace ASP
             this.Li3 = control;
             control.ID = "Li3";
             control.Attributes["class"] = "dropdown";
-            LiteralControl current = this.__BuildControl__control58();
             IParserAccessor accessor = control;
-            accessor.AddParsedSubObject(current);
-            HtmlAnchor anchor = this.__BuildControlA1001();
-            accessor.AddParsedSubObject(anchor);
-            LiteralControl child = this.__BuildControl__control60();
-            accessor.AddParsedSubObject(child);
-            HtmlAnchor anchor2 = this.__BuildControlA1002();
-            accessor.AddParsedSubObject(anchor2);
-            LiteralControl control3 = this.__BuildControl__control62();
-            accessor.AddParsedSubObject(control3);
+            accessor.AddParsedSubObject(this.__BuildControl__control58());
+            accessor.AddParsedSubObject(this.__BuildControlA1001());
+            accessor.AddParsedSubObject(this.__BuildControl__control60());
+            accessor.AddParsedSubObject(this.__BuildControlA1002());
+            accessor.AddParsedSubObject(this.__BuildControl__control62());
             this.__PageInspector_SetTraceData(new object[] { control, null, 0x3096, 0x232, false });
             return control;
         }
@@ -67,9 +62,8 @@ namespace ASP
             this.A555 = target;
             target.ID = "A555";
             target.HRef = "ancillarydumpsiteentry.aspx";
-            LiteralControl control = this.__BuildControl__control65();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control65());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x33d6, 0x79, false });
             return target;
         }
@@ -97,9 +91,8 @@ namespace ASP
             this.A556 = target;
             target.ID = "A556";
             target.HRef = "ancillarydumpsiteedit.aspx";
-            LiteralControl control = this.__BuildControl__control67();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control67());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x3476, 0x7a, false });
             return target;
         }
@@ -127,9 +120,8 @@ namespace ASP
             this.A557 = target;
             target.ID = "A557";
             target.HRef = "ancillarydumpsitereport.aspx";
-            LiteralControl control = this.__BuildControl__control69();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control69());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x3502, 0x7d, false });
             return target;
         }
@@ -157,9 +149,8 @@ namespace ASP
             this.A558 = target;
             target.ID = "A558";
             target.HRef = "ancillaryworkdetailsentry.aspx";
-            LiteralControl control = this.__BuildControl__control71();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control71());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x35cc, 0x80, false });
             return target;
         }
@@ -187,9 +178,8 @@ namespace ASP
             this.A559 = target;
             target.ID = "A559";
             target.HRef = "ancillaryworkdetailsedit.aspx";
-            LiteralControl control = this.__BuildControl__control73();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control73());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x3673, 0x81, false });
             return target;
         }
@@ -217,9 +207,8 @@ namespace ASP
             this.A560 = target;
             target.ID = "A560";
             target.HRef = "ancillaryworkdetailsreport.aspx";
-            LiteralControl control = this.__BuildControl__control75();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control75());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x3706, 0x84, false });
             return target;
         }
@@ -247,9 +236,8 @@ namespace ASP
             this.A561 = target;
             target.ID = "A561";
             target.HRef = "ancillaryaafsentry.aspx";
-            LiteralControl control = this.__BuildControl__control77();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control77());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x37d7, 0x72, false });
             return target;
         }
@@ -277,9 +265,8 @@ namespace ASP
             this.A562 = target;
             target.ID = "A562";
             target.HRef = "ancillaryaafsedit.aspx";
-            LiteralControl control = this.__BuildControl__control79();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control79());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x3870, 0x73, false });
             return target;
         }
@@ -307,9 +294,8 @@ namespace ASP
             this.A563 = target;
             target.ID = "A563";
             target.HRef = "ancillaryaafsreport.aspx";
-            LiteralControl control = this.__BuildControl__control81();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control81());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x38f5, 0x76, false });
             return target;
         }
@@ -337,9 +323,8 @@ namespace ASP
             this.A564 = target;
             target.ID = "A564";
             target.HRef = "ancillarytenderentry.aspx";
-            LiteralControl control = this.__BuildControl__control83();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control83());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x39b9, 0x75, false });
             return target;
         }
@@ -367,9 +352,8 @@ namespace ASP
             this.A565 = target;
             target.ID = "A565";
             target.HRef = "ancillarytenderedit.aspx";
-            LiteralControl control = this.__BuildControl__control85();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control85());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x3a55, 0x76, false });
             return target;
         }
@@ -397,9 +381,8 @@ namespace ASP
             this.A566 = target;
             target.ID = "A566";
             target.HRef = "ancillarytenderreport.aspx";
-            LiteralControl control = this.__BuildControl__control87();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control87());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x3add, 0x79, false });
             return target;
         }
@@ -427,9 +410,8 @@ namespace ASP
             this.A567 = target;
             target.ID = "A567";
             target.HRef = "ancillaryworkorderentry.aspx";
-            LiteralControl control = this.__BuildControl__control89();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control89());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x3ba4, 0x7c, false });
             return target;
         }
@@ -457,9 +439,8 @@ namespace ASP
             this.A568 = target;
             target.ID = "A568";
             target.HRef = "ancillaryworkorderedit.aspx";
-            LiteralControl control = this.__BuildControl__control91();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control91());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x3c47, 0x7d, false });
             return target;
         }
@@ -487,9 +468,8 @@ namespace ASP
             this.A569 = target;
             target.ID = "A569";
             target.HRef = "ancillaryworkorderreport.aspx";
-            LiteralControl control = this.__BuildControl__control93();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control93());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x3cd6, 0x80, false });
             return target;
         }
@@ -517,9 +497,8 @@ namespace ASP
             this.A570 = target;
             target.ID = "A570";
             target.HRef = "ancillaryphysicalstatusentry.aspx";
-            LiteralControl control = this.__BuildControl__control95();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control95());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x3da3, 0x86, false });
             return target;
         }
@@ -547,9 +526,8 @@ namespace ASP
             this.A571 = target;
             target.ID = "A571";
             target.HRef = "ancillaryphysicalstatusedit.aspx";
-            LiteralControl control = this.__BuildControl__control97();
             IParserAccessor accessor = target;
-            accessor.AddParsedSubObject(control);
+            accessor.AddParsedSubObject(this.__BuildControl__control97());
             this.__PageInspector_SetTraceData(new object[] { target, null, 0x3e50, 0x87, false });
             return target;
         }
